@@ -7,7 +7,7 @@ public class MainMenu : MonoBehaviour
 
     public static List<int> availableScenes = new List<int>() { 1, 2, 3, 4, 5, 6, 7, 8 };
     public static List<int> playedScenes = new List<int>();
-    void PlayGame()
+    public void PlayGame()
     {
 
         if (availableScenes.Count < 1)
