@@ -38,19 +38,14 @@ public class ScoreTests : GameTest
     [Fact]
     public void ScoreStaysWithinZeroToTen()
     {
-        Assert.Equal(10, Answer("Normal", 9, "loadadd2"));
-        Assert.Equal(10, Answer("Normal", 10, "loadadd1"));
-        Assert.Equal(10, Answer("Hard", 10, "loadadd2"));
-        Assert.Equal(10, Answer("Easy", 9, "loadadd1"));
-        Assert.Equal(10, Answer("Easy", 8, "loadadd1"));
-        Assert.Equal(10, Answer("Easy", 8, "loadadd2"));
-        Assert.Equal(10, Answer("Easy", 7, "loadadd2"));
-        Assert.Equal(0, Answer("Normal", 0, "loadminus1"));
-        Assert.Equal(0, Answer("Normal", 1, "loadMinus2"));
-        Assert.Equal(0, Answer("Hard", 1, "loadminus1"));
-        Assert.Equal(0, Answer("Hard", 2, "loadMinus2"));
-        Assert.Equal(0, Answer("Hard", 1, "loadMinus2"));
-        Assert.Equal(0, Answer("Easy", 0, "loadMinus2"));
+        foreach (var (difficulty, score, button, expected) in new[]
+                 {
+                     ("Normal", 9, "loadadd2", 10), ("Normal", 10, "loadadd1", 10), ("Hard", 10, "loadadd2", 10), ("Easy", 9, "loadadd1", 10),
+                     ("Easy", 8, "loadadd1", 10), ("Easy", 8, "loadadd2", 10), ("Easy", 7, "loadadd2", 10), ("Normal", 0, "loadminus1", 0),
+                     ("Normal", 1, "loadMinus2", 0), ("Hard", 1, "loadminus1", 0), ("Hard", 2, "loadMinus2", 0), ("Hard", 1, "loadMinus2", 0),
+                     ("Easy", 0, "loadMinus2", 0),
+                 })
+            Assert.True(expected == Answer(difficulty, score, button), $"{button} at {score} on {difficulty}");
     }
 
     [Fact]
