@@ -250,7 +250,7 @@ public class Host
         }
     }
 
-    /// <summary>The active scene, every shown text, the objects that scripts show and hide, and the player and camera.</summary>
+    /// <summary>The active scene, every shown text, the objects that scripts show and hide, the player and camera, mute and the flowchart's language.</summary>
     public string Show()
     {
         var lines = new List<string> { "== " + SceneManager.GetActiveScene().name };
@@ -260,6 +260,8 @@ public class Host
             (o.GetComponent<Dropdown>() is { } d ? ": " + string.Join(", ", d.options.Select((x, i) => $"{i} {x.text}")) + $" (chosen {d.value})" : "")));
         if (Get<PlayerMovement>() is { } player)
             lines.Add($"player {(Vector2)player.transform.position}, camera {(Vector2)Get<CameraMovement>().transform.position}");
+        if (AudioListener.pause) lines.Add("audio paused");
+        if (Get<FungusLanguage>()?.flowchart is { } flowchart) lines.Add("flowchart language: " + flowchart.GetStringVariable("language"));
         return string.Join(Environment.NewLine, lines) + Environment.NewLine;
     }
 }
