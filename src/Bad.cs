@@ -148,22 +148,22 @@ public class Bad : MonoBehaviour
     else if (Language.language == "Portugal"){
 
         
-        text.text = "Trabalhar como assistente de atendimento ao cliente significa que é seu trabalho garantir que os clientes saiam satisfeitos e você faz o melhor para garantir que eles recebam tudo o que procuram. Nesse cenário, é sua função fornecer o máximo de informações possível ao cliente e auxiliá-lo em todas as formas de resolver seu problema.\n\nVocê presumiu que o cliente tem experiência com compras online e não conseguiu comunicar uma boa filosofia de serviço.Você deve se oferecer para verificar quando o estoque estará chegando e garantir que eles estão satisfeitos.A melhoria é necessária!";
+        text.text = "Trabalhar no varejo é trabalhar e fazer parte de uma equipe. O trabalho em equipe é essencial, especialmente em cenários como esses, onde a equipe é menor. Você deve garantir que está pegando onde os outros não podem e ter o apoio das pessoas para manter a loja funcionando da melhor forma.\n\nInfelizmente, você ignorou o problema e presumiu que seu gerente cuidaria dele. Isso deixa a loja com uma aparência desleixada e pouco profissional, o que levou um cliente a reclamar. Como resultado, seu gerente ficou frustrado e lhe deu um aviso!";
     }
     else if (Language.language == "Latvia"){
 
         
-        text.text = "Darbs kā klientu apkalpošanas palīgs nozīmē, ka jūsu pienākums ir nodrošināt, lai klienti aizietu apmierināti, un jūs darāt visu iespējamo, lai nodrošinātu, ka viņi saņem visu, pēc kā ieradās. Šajā scenārijā jūsu pienākums ir sniegt klientam pēc iespējas vairāk informācijas un visādā ziņā palīdzēt viņam atrisināt viņa problēmu.\n\nJūs esat pieņēmis, ka klientam ir pieredze iepirkšanās tiešsaistē un nav izdevies sazināties ar labu pakalpojumu ētiku. Jums jāpiedāvā pārbaudīt, kad krājumi nākamreiz ienāks, un pārliecināties, ka tie ir apmierināti. Nepieciešams uzlabojums!";
+        text.text = "Darbs mazumtirdzniecībā nozīmē darbu un dalību komandā. Komandas darbs ir būtisks, jo īpaši šādos gadījumos, kad komandā ir mazāks skaits. Jums jāpārliecinās, ka jūs izvēlaties vietu, kur citi nevar un kurām ir cilvēku aizmugure, lai veikals darbotos pēc iespējas labāk.\n\nDiemžēl jūs ignorējāt problēmu un pieņēmāt, ka jūsu vadītājs to atrisinās. Tādēļ veikals izskatās nekopts un neprofesionāls, un kāds klients ir sūdzējies. Tā rezultātā jūsu vadītājs ir neapmierināts un izsaka jums brīdinājumu!";
     }
     else if (Language.language == "Turkish"){
 
         
-        text.text = "Müşteri hizmetleri asistanı olarak çalışmak, müşterilerin memnun ayrıldığından ve aradıkları her şeyi almalarını sağlamak için elinizden gelenin en iyisini yapmak sizin işiniz olduğu anlamına gelir. Bu senaryoda, müşteriye mümkün olduğunca fazla bilgi sağlamak ve sorunlarını çözmek için onlara her şekilde yardımcı olmak sizin görevinizdir.\n\nMüşterinin çevrimiçi alışveriş deneyimine sahip olduğunu varsaydınız ve iyi hizmet anlayışını iletmediniz. Stokların bir dahaki sefere ne zaman geleceğini kontrol etmeyi teklif etmeli ve tatmin olduklarından emin olmalısınız. İyileştirmeye ihtiyaç var!";
+        text.text = "Perakendede çalışmak, çalışmak ve bir ekibin parçası olmak demektir. Takım çalışması, özellikle takımın daha az sayıda olduğu bu gibi senaryolarda çok önemlidir. Mağazayı en iyi şekilde çalışır durumda tutmak için başkalarının yapamayacağı yerden devam ettiğinizden ve insanların destek verdiğinden emin olmalısınız.\n\nNe yazık ki sorunu görmezden geldiniz ve müdürünüzün bununla ilgileneceğini varsaydınız. Bu, mağazanın dağınık ve profesyonellikten uzak görünmesine ve bir müşterinin şikayet etmesine yol açtı. Sonuç olarak müdürünüz sinirlendi ve size bir uyarı verdi!";
     }
       else if (Language.language == "Lithuania"){
 
         
-        text.text = "Darbas klientų aptarnavimo padėjėju reiškia, kad jūsų darbas yra užtikrinti, kad klientai išeitų patenkinti, o jūs darote viską, kad jie gautų viską, ko atėjo. Pagal šį scenarijų jūs turite pateikti kuo daugiau informacijos klientui ir visais būdais padėti jam išspręsti problemą.\n\nJūs manėte, kad klientas turi patirties apsipirkdamas internetu ir nesugebėjo pranešti apie gerą aptarnavimo etosą. Turėtumėte pasiūlyti patikrinti, kada atsargos ateis kitą kartą, ir įsitikinti, kad jos bus patenkintos.Reikia tobulėti!";
+        text.text = "Darbas mažmeninėje prekyboje reiškia darbą ir būti komandos dalimi. Komandinis darbas yra būtinas, ypač tokiais atvejais, kaip komanda, kurioje yra mažesnis skaičius. Turite įsitikinti, kad renkatės ten, kur kiti negali ir turi žmonių nugarą, kad parduotuvė veiktų kuo geriau.\n\nDeja, jūs ignoravote problemą ir manėte, kad jūsų vadovas ja pasirūpins. Dėl to parduotuvė atrodo netvarkinga ir neprofesionali, o klientas pasiskundė. Todėl jūsų vadovas susierzino ir skyrė jums įspėjimą!";
     }
         }
 

@@ -70,6 +70,13 @@ public class ScoreTests : GameTest
         Do("load Latvia", "load Question5Great");
         Assert.NotEqual(texts[12], TextOf("Great.text"));
         Assert.Equal("SCENĀRIJA REZULTĀTI", TextOf("ScenarioResults.text"));
+        foreach (var language in new[] { "Portugal", "Latvia", "Turkish", "Lithuania" })
+        {
+            Do("load " + language, "load Question4Bad");
+            var question4 = TextOf("Bad.text");
+            Do("load Question5Bad");
+            Assert.NotEqual(question4, TextOf("Bad.text"));
+        }
     }
 
     [Fact]
