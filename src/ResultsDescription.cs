@@ -94,7 +94,7 @@ public class ResultsDescription : MonoBehaviour
             }
             else if(Language.language == "Lithuania")
             {
-                resultsDescription.text = "Well done!You successfully achieved employee of the week by providing quality customer service, working well within a team and solving multiple problems.All of these qualities are key to being reuptable in retail!Šauniai padirbėta!Jūs sėkmingai pasiekėte savaitės darbuotoją, teikdami kokybišką klientų aptarnavimą, gerai dirbdami komandoje ir išsprendę daugybę problemų.Visos šios savybės yra esminės, kad būtų galima pakartoti mažmeninėje prekyboje!";
+                resultsDescription.text = "Šauniai padirbėta!Jūs sėkmingai pasiekėte savaitės darbuotoją, teikdami kokybišką klientų aptarnavimą, gerai dirbdami komandoje ir išsprendę daugybę problemų.Visos šios savybės yra esminės, kad būtų galima pakartoti mažmeninėje prekyboje!";
 
             }
         }
