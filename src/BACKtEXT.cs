@@ -8,7 +8,6 @@ public class BACKtEXT : MonoBehaviour
     // Start is called before the first frame update
     void Start()
     {
-        Text textcomponant = GetComponent<Text>();
 
         fungus = Language.language;
 

@@ -10,7 +10,6 @@ public class Bad : MonoBehaviour
 
     void Start()
     {
-          Text myText = GetComponent<Text>();
       
     }
 

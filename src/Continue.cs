@@ -9,7 +9,6 @@ public class Continue : MonoBehaviour
 
     void Start()
     {
-          Text myText = GetComponent<Text>();
       
     }
 

@@ -12,7 +12,6 @@ public class DifficultyText : MonoBehaviour
     void Start()
     {
         
-        Text textcomponant = GetComponent<Text>();
 
 
     }

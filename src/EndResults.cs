@@ -10,7 +10,6 @@ public class EndResults : MonoBehaviour
 
     void Start()
     {
-          Text myText = GetComponent<Text>();
       
     }
 

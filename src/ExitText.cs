@@ -11,7 +11,6 @@ public class ExitText : MonoBehaviour
     void Start()
     {
         
-        Text textcomponant = GetComponent<Text>();
 
 
     }

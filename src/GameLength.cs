@@ -11,7 +11,6 @@ public class GameLength : MonoBehaviour
     void Start()
     {
         
-        Text textcomponant = GetComponent<Text>();
 
 
     }

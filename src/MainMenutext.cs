@@ -10,7 +10,6 @@ public class MainMenutext : MonoBehaviour
 
     void Start()
     {
-          Text myText = GetComponent<Text>();
       
     }
 

@@ -11,7 +11,6 @@ public class Minutes : MonoBehaviour
     void Start()
     {
         
-        Text textcomponant = GetComponent<Text>();
 
 
     }

@@ -11,7 +11,6 @@ public class NoText : MonoBehaviour
     void Start()
     {
         
-        Text textcomponant = GetComponent<Text>();
 
 
     }

@@ -10,7 +10,6 @@ public class ScenarioResults : MonoBehaviour
 
     void Start()
     {
-          Text myText = GetComponent<Text>();
       
     }
 

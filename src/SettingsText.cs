@@ -11,7 +11,6 @@ public class SettingsText : MonoBehaviour
     void Start()
     {
         
-        Text textcomponant = GetComponent<Text>();
 
 
     }

@@ -11,7 +11,6 @@ public class StartText1 : MonoBehaviour
     void Start()
     {
 
-        Text textcomponant = GetComponent<Text>();
 
 
     }

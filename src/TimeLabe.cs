@@ -11,7 +11,6 @@ public class TimeLabe : MonoBehaviour
     void Start()
     {
         
-        Text textcomponant = GetComponent<Text>();
 
 
     }

@@ -11,7 +11,6 @@ public class Title : MonoBehaviour
     void Start()
     {
 
-        Text textcomponant = GetComponent<Text>();
 
 
     }

@@ -11,7 +11,6 @@ public class YesText : MonoBehaviour
     void Start()
     {
         
-        Text textcomponant = GetComponent<Text>();
 
 
     }

@@ -11,7 +11,6 @@ public class arrows : MonoBehaviour
     void Start()
     {
         
-        Text textcomponant = GetComponent<Text>();
 
 
     }

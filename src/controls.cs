@@ -11,7 +11,6 @@ public class controls : MonoBehaviour
     void Start()
     {
         
-        Text textcomponant = GetComponent<Text>();
 
 
     }

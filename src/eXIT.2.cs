@@ -11,7 +11,6 @@ public class eXIT : MonoBehaviour
     void Start()
     {
         
-        Text textcomponant = GetComponent<Text>();
 
 
     }

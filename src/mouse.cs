@@ -11,7 +11,6 @@ public class mouse : MonoBehaviour
     void Start()
     {
         
-        Text textcomponant = GetComponent<Text>();
 
 
     }
