@@ -9,7 +9,6 @@ public class Good : MonoBehaviour
 
     void Start()
     {
-        GetComponent<Text>();
 
     }
 

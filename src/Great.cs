@@ -9,7 +9,6 @@ public class Great : MonoBehaviour
     // Start is called before the first frame update
     void Start()
     {
-        GetComponent<Text>();
     }
 
     // Update is called once per frame

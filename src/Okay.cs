@@ -8,7 +8,6 @@ public class Okay : MonoBehaviour
 
    void Start()
     {
-        GetComponent<Text>();
     }
 
    public void Update()

@@ -7,7 +7,6 @@ public class Score : MonoBehaviour
     
     void Start()
     {
-        GetComponent<Text>();
     }
 
     // Update is called once per frame

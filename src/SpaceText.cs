@@ -12,7 +12,6 @@ public class SpaceText : MonoBehaviour
     // Start is called before the first frame update
     void Start()
     {
-       GetComponent<Text>(); 
     }
 
     // Update is called once per frame

@@ -7,7 +7,6 @@ public class WarningsLabel : MonoBehaviour
     
     void Start()
     {
-        GetComponent<Text>();
     }
 
     // Update is called once per frame

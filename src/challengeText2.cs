@@ -11,7 +11,6 @@ public class challengeText2 : MonoBehaviour
 // Start is called before the first frame update
     void Start()
     {
-       GetComponent<Text>(); 
     }
 
     // Update is called once per frame

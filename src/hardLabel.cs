@@ -11,7 +11,6 @@ public class hardLabel : MonoBehaviour
     // Start is called before the first frame update
      void Start()
     {
-         GetComponent<Text>(); 
     }
 
     // Update is called once per frame

@@ -11,7 +11,6 @@ public Text text;
     // Start is called before the first frame update
     void Start()
     {
-       GetComponent<Text>(); 
       
     }
 
